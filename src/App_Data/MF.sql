@@ -1,0 +1,5 @@
+CREATE TABLE Nominee
+(
+    ClientId TEXT NOT NULL,
+    NomineeName TEXT NOT NULL
+);

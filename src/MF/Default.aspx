@@ -1,0 +1,9 @@
+<%@ Page Language="C#" %>
+<%@ Register TagPrefix="uc" TagName="MFNavigator" Src="~/MFNavigator.2.ascx" %>
+<html>
+<body>
+    <form id="form1" runat="server">
+        <uc:MFNavigator ID="nav" runat="server" />
+    </form>
+</body>
+</html>

@@ -1,0 +1,2 @@
+<%@ Page Language="C#" %>
+<h2>Unit Holding</h2>
