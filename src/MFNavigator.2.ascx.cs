@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using INV_MF;
-public partial class UserControls_MFNavigator : System.Web.UI.UserControl
+public partial class UserControls_MFNavigator_2 : System.Web.UI.UserControl
 {
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -53,9 +53,8 @@ public partial class UserControls_MFNavigator : System.Web.UI.UserControl
         DataSet dsNomine = new DataSet();
         clsMFSettleMent objMFNomine = new clsMFSettleMent();
 
-        // Throws if the session has no "ClientId", for example after the session expires, because
-        // ToString is called on the lookup result.
-        dsNomine = objMFNomine.CheckNomineeExists(Session["ClientId"].ToString());
+        // A session with no "ClientId", for example after it expires, looks up an empty id.
+        dsNomine = objMFNomine.CheckNomineeExists(Convert.ToString(Session["ClientId"]));
 
         // Only the first table is checked: one or more rows means a nominee already exists, so the
         // update page opens; zero rows opens the new-nominee page.
