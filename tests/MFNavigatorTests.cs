@@ -16,7 +16,7 @@ public class MFNavigatorTests : IClassFixture<Site>
     {
         string[] args = { "-target:library", "-out:" + Path.Combine(Path.GetTempPath(), "MFNavigator.dll"), "-r:System.Web.dll", "-r:System.Data.dll",
             "-r:System.Configuration.dll", "-r:Mono.Data.Sqlite.dll", Path.Combine(Site.Root, "src/MFNavigator.ascx.cs"),
-            Path.Combine(Site.Root, "src/MFNavigator.2.ascx.cs"), Path.Combine(Site.Root, "src/App_Code/clsMFSettleMent.cs") };
+            Path.Combine(Site.Root, "src/MFNavigatorHorizontal.ascx.cs"), Path.Combine(Site.Root, "src/App_Code/clsMFSettleMent.cs") };
         Process objCompiler = Process.Start("mcs", args);
         objCompiler.WaitForExit();
         Assert.Equal(0, objCompiler.ExitCode);

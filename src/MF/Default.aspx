@@ -1,5 +1,5 @@
 <%@ Page Language="C#" %>
-<%@ Register TagPrefix="uc" TagName="MFNavigator" Src="~/MFNavigator.2.ascx" %>
+<%@ Register TagPrefix="uc" TagName="MFNavigator" Src="~/MFNavigatorHorizontal.ascx" %>
 <html>
 <body>
     <form id="form1" runat="server">

@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using INV_MF;
-public partial class UserControls_MFNavigator_2 : System.Web.UI.UserControl
+public partial class UserControls_MFNavigatorHorizontal : System.Web.UI.UserControl
 {
     protected void Page_Load(object sender, EventArgs e)
     {

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="MFNavigator.2.ascx.cs" Inherits="UserControls_MFNavigator_2" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeFile="MFNavigatorHorizontal.ascx.cs" Inherits="UserControls_MFNavigatorHorizontal" %>
 <table id="tblMenu" runat="server" cellpadding="0" cellspacing="1">
     <tr style="height: 20px" align="left" runat="server">
         <td style="width: 138px; height: 15px;" runat="server">
